@@ -9,7 +9,7 @@ public class ShowOtherAds : MonoBehaviour
 		Advertisement.Initialize("YOUR_UNITY_ADS_GAME_ID");
 		AppLovin.InitializeSdk();
 		TappxManagerUnity.instance.loadInterstitial();
-		base.StartCoroutine(this.ShowAdWhenReady());
+		StartCoroutine(ShowAdWhenReady());
 		AppLovin.PreloadInterstitial();
 	}
 
