@@ -21,7 +21,6 @@ public class ShowOtherAds : MonoBehaviour
 			yield return null;
 		}
 		Advertisement.Show();
-		yield break;
 	}
 
 	public void ShowTappix()
